@@ -81,17 +81,17 @@ internal class Module1
     /// through Marshal.GetLastWin32Error. Cdecl has the caller clean the stack. On x64 it is
     /// ignored because only one convention applies there.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void __ExceptionPtrDestroy(void* p0);
 
     /// <summary>
-    /// Declared without DllImport: MethodImplOptions.Unmanaged binds it to native code inside this
-    /// mixed image, and PreserveSig passes the signature through unchanged. As a sized delete, the
+    /// PreserveSig passes the signature through unchanged. As a sized delete, the
     /// second argument must equal the size originally requested from new, otherwise behavior is
     /// undefined.
     /// </summary>
+    [DllImport("msvcrt")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void delete(void* p0, ulong p1);
@@ -100,17 +100,17 @@ internal class Module1
     /// Copies from the first argument into the second. The copy can own its message buffer, so it
     /// must later be passed to __std_exception_destroy.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void __std_exception_copy(__std_exception_data* p0, __std_exception_data* p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std._Lockit* fkx(std._Lockit* p0, int p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fky(std._Lockit* p0);
@@ -119,7 +119,7 @@ internal class Module1
     /// Copying an exception pointer adds a reference to the stored exception. Each copy needs one
     /// matching __ExceptionPtrDestroy, or the exception is never released.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void __ExceptionPtrCopy(void* p0, void* p1);
@@ -127,16 +127,17 @@ internal class Module1
     /// <summary>
     /// Ends the process and does not return, so nothing placed after the call ever runs.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void _invoke_watson(char* p0, char* p1, char* p2, uint p3, ulong p4);
 
+    [DllImport("msvcrt")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fkz(void* p0, ulong p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void __std_exception_destroy(__std_exception_data* p0);
@@ -145,7 +146,7 @@ internal class Module1
     /// Only the low byte of the int value is written, so 0x1FF fills with 0xFF. The count is in
     /// bytes, so clearing ten ints takes 40.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* memset(void* p0, int p1, ulong p2);
@@ -154,11 +155,12 @@ internal class Module1
     /// Never returns normally. Code after the call is reached only through a handler, never as
     /// fall-through.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
+    [DllImport("msvcrt")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* fla(ulong p0);
@@ -167,17 +169,17 @@ internal class Module1
     /// Counts bytes before the first zero byte, so the input must be terminated. An empty string
     /// gives 0, and a string of n characters needs n + 1 bytes.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ulong strlen(sbyte* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void flb(sbyte* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void flc(sbyte* p0);
@@ -186,6 +188,7 @@ internal class Module1
     /// A failed allocation raises a C++ bad_alloc exception rather than returning null. Memory from
     /// here goes back through delete with the same size, not through _free_dbg.
     /// </summary>
+    [DllImport("msvcrt")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* @new(ulong p0);
@@ -195,7 +198,7 @@ internal class Module1
     /// within one buffer. Arguments are destination, source and byte count, and the destination is
     /// returned.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* memcpy(void* p0, void* p1, ulong p2);
@@ -204,41 +207,42 @@ internal class Module1
     /// Copies as if through a temporary buffer. Shifting a buffer by one element in place is
     /// therefore valid here, where memcpy is not.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* memmove(void* p0, void* p1, ulong p2);
 
+    [DllImport("msvcrt")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fkz(void* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe _Cvtvec* fld(std._Locinfo* p0, _Cvtvec* p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ushort* fle(std._Locinfo* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ushort* flf(std._Locinfo* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int flg(std.ios_base* p0, int p1, int p2);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gn* flh(std.gn* p0, int p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte fli(std.gq* p0, sbyte p1);
@@ -247,12 +251,12 @@ internal class Module1
     /// Counts 16-bit units, not bytes. A three-character string returns 3, and its buffer spans (3
     /// + 1) * 2 = 8 bytes including the terminator.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ulong wcslen(char* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern int __CxxQueryExceptionSize();
@@ -262,17 +266,17 @@ internal class Module1
     /// of a native exception. Register and unregister come in pairs, so an unmatched register
     /// leaves the caught object registered.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int __CxxDetectRethrow(void* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
@@ -282,27 +286,27 @@ internal class Module1
     /// returned rather than a short block. The block type, file name and line are recorded for
     /// debug-heap reports.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* _calloc_dbg(ulong p0, ulong p1, int p2, sbyte* p3, int p4);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern uint flj();
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.kj* flk(std.kj* p0, long p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void fll();
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
@@ -313,48 +317,48 @@ internal class Module1
     /// into true. U2 keeps the char argument 16 bits wide; under the default ANSI char set it would
     /// be narrowed to one byte.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern unsafe bool flm(std.fq* p0, short p1, [MarshalAs(UnmanagedType.U2)] char p2);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ulong fln(std.locale.facet** p0, std.locale* p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern unsafe bool flo(std.ios_base* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern unsafe bool flp(std.ios_base* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern unsafe bool flq(std.ios_base* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern unsafe bool flr(std.ios_base* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern unsafe bool fls(std.ios_base* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int flt(std.ios_base* p0);
@@ -363,72 +367,72 @@ internal class Module1
     /// Shares its name with the three-argument flg above, so the argument count alone picks the
     /// native entry point.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int flg(std.ios_base* p0, int p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe long flu(std.ios_base* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe long flu(std.ios_base* p0, long p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.locale* flv(std.ios_base* p0, std.locale* p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void flw(std.gh* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void flx(std.gi* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fly(std.gj* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void flz(std.gk* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fma(std.gl* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fmb(std.gm* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gn* flh(std.gn* p0, uint p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fmc(std.gp* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fmd(std.gq* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gh* fme(std.gh* p0, std.gk* p1, int p2);
@@ -437,127 +441,127 @@ internal class Module1
     /// Returns char*, so pointer arithmetic steps in 2-byte units: adding 3 moves 6 bytes. The
     /// sbyte* results of the gp calls below step one byte at a time.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe char* fmf(std.gk* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fmg(std.gk* p0, char* p1, char* p2, char* p3);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe char* fmh(std.gk* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fmi(std.gk* p0, char* p1, char* p2, char* p3);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fmj(std.gk* p0, int p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe char* fmk(std.gk* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe char* fml(std.gk* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe char* fmm(std.gk* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe char* fmn(std.gk* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gl* fmo(std.gl* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gm* fmp(std.gm* p0, std.gp* p1, int p2);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* fmq(std.gp* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fmr(std.gp* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* fms(std.gp* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fmt(std.gp* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fmu(std.gp* p0, int p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* fmv(std.gp* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* fmw(std.gp* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* fmx(std.gp* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* fmy(std.gp* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe long fmz(std.gp* p0, sbyte* p1, long p2);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int fna(std.gp* p0, sbyte p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gq* fnb(std.gq* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte fli(std.gq* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gp* fnc(std.gq* p0);
@@ -565,52 +569,52 @@ internal class Module1
     /// <summary>
     /// U1 passes the bool as one byte. Without it the callee would receive a four-byte value.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fnd(std.gq* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gj* fnf(std.gj* p0, std.gk* p1, [MarshalAs(UnmanagedType.U1)] bool p2, int p3);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fmg(std.gk* p0, char* p1, char* p2);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gk* fng(std.gk* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gn* fnh(std.gn* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fni(std.gn* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fmr(std.gp* p0, sbyte* p1, sbyte* p2);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gp* fnj(std.gp* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gn* fnk(std.gq* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gi* fnl(std.gi* p0);
@@ -618,22 +622,22 @@ internal class Module1
     /// <summary>
     /// U2 keeps the wide character at 16 bits instead of narrowing it to one ANSI byte.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gi* fnm(std.gi* p0, [MarshalAs(UnmanagedType.U2)] char p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe char* fnn(std.gk* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ushort fno(std.gk* p0, [MarshalAs(UnmanagedType.U2)] char p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ushort fnp(std.gk* p0);
@@ -642,34 +646,34 @@ internal class Module1
     /// Takes an 8-bit sbyte and returns a 16-bit char. U2 on the return keeps both bytes of the
     /// result.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U2)]
     internal static extern unsafe char fnq(std.gl* p0, sbyte p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* fnr(std.gp* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U2)]
     internal static extern unsafe char fns(std.gl* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.locale* fnt(std.gl* p0, std.locale* p1, std.locale* p2);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gk* fnu(std.gl* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fnv(std.gl* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
@@ -678,42 +682,42 @@ internal class Module1
     /// The int and bool overloads never collide because C# has no conversion between them: fne(p,
     /// 1) and fne(p, true) reach different entry points.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gi* fne(std.gi* p0, int p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gi* fne(std.gi* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fnw(std.gi* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gi* fnx(std.gi* p0, std.gk* p1, [MarshalAs(UnmanagedType.U1)] bool p2, int p3);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ushort fny(std.gj* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe long fnz(std.gk* p0, char* p1, long p2);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gi* foa(std.gl* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void fob(std.gl* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
@@ -722,23 +726,23 @@ internal class Module1
     /// The pointee type picks the overload. A C# bool occupies one byte, so the bool* variant
     /// touches one byte where the int* variant touches four.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gj* foc(std.gj* p0, int* p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.gj* foc(std.gj* p0, bool* p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern unsafe bool fod(std.gj* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ushort foe(std.gk* p0);
@@ -747,7 +751,7 @@ internal class Module1
     /// Message and file are wide strings. Default assertion handling ends in abort, so a failed
     /// check does not return to the caller.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void _wassert(char* p0, char* p1, uint p2);
@@ -756,7 +760,7 @@ internal class Module1
     /// The second argument is the list where the produced name is cached. The returned string stays
     /// valid only while that list does.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* __std_type_info_name(__std_type_info_data* p0, __type_info_node* p1);
@@ -766,32 +770,33 @@ internal class Module1
     /// for the ushort value. It returns the second pointer when nothing matches, and equal pointers
     /// read nothing.
     /// </summary>
+    [DllImport("msvcrt")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* __std_find_trivial_2(void* p0, void* p1, ushort p2);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool fof();
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.locale._Locimp* fog([MarshalAs(UnmanagedType.U1)] bool p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.locale._Locimp* foh();
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void** __current_exception_context();
@@ -800,7 +805,7 @@ internal class Module1
     /// Calls the installed terminate handler, which by default ends the process through abort. It
     /// never returns.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void terminate();
@@ -809,11 +814,12 @@ internal class Module1
     /// Returns the address of a per-thread slot, so a value read on one thread says nothing about
     /// exceptions on another.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void** __current_exception();
 
+    [DllImport("msvcrt")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* _getFiberPtrId();
@@ -822,7 +828,7 @@ internal class Module1
     /// Runs the registered exit handlers and flushes C streams, then returns to the caller with the
     /// process still alive.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void _cexit();
@@ -831,7 +837,7 @@ internal class Module1
     /// The argument is in milliseconds. 0 gives up the rest of the time slice, and 0xFFFFFFFF waits
     /// forever.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void Sleep(uint p0);
@@ -839,7 +845,7 @@ internal class Module1
     /// <summary>
     /// Ends the process without running exit handlers.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void abort();
@@ -848,6 +854,7 @@ internal class Module1
     /// Must run before any function protected by a stack cookie is entered. A function already
     /// running when the cookie changes would fail its check on return.
     /// </summary>
+    [DllImport("msvcrt")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void __security_init_cookie();
@@ -856,7 +863,7 @@ internal class Module1
     /// The block type passed here must match the one used at allocation. The block must come from
     /// the debug-heap allocators, not from new.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void _free_dbg(void* p0, int p1);
@@ -865,7 +872,7 @@ internal class Module1
     /// Unlike _calloc_dbg, the returned memory is not zeroed. Callers that need cleared memory must
     /// memset it or use _calloc_dbg.
     /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* _malloc_dbg(ulong p0, int p1, sbyte* p2, int p3);
