@@ -139,7 +139,8 @@ void *EncodePointer(void *p)
     return (void *)((uintptr_t)p ^ pointer_secret);
 }
 
+/* XOR with the same secret undoes the encoding. */
 void *DecodePointer(void *p)
 {
-    return (void *)((uintptr_t)p ^ pointer_secret);
+    return EncodePointer(p);
 }
