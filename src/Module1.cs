@@ -92,7 +92,7 @@ internal class Module1
     [DllImport("msvcrt")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0, ulong p1);
+    internal static extern unsafe void delete(void* block, ulong size);
 
     /// <summary>
     /// Copies from the first argument into the second. The copy can own its message buffer, so it
@@ -101,7 +101,7 @@ internal class Module1
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void __std_exception_copy(__std_exception_data* p0, __std_exception_data* p1);
+    internal static extern unsafe void __std_exception_copy(__std_exception_data* from, __std_exception_data* to);
 
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -138,7 +138,7 @@ internal class Module1
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void __std_exception_destroy(__std_exception_data* p0);
+    internal static extern unsafe void __std_exception_destroy(__std_exception_data* data);
 
     /// <summary>
     /// Only the low byte of the int value is written, so 0x1FF fills with 0xFF. The count is in
@@ -147,7 +147,7 @@ internal class Module1
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void* memset(void* p0, int p1, ulong p2);
+    internal static extern unsafe void* memset(void* destination, int value, ulong count);
 
     /// <summary>
     /// Never returns normally. Code after the call is reached only through a handler, never as
@@ -170,7 +170,7 @@ internal class Module1
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe ulong strlen(sbyte* p0);
+    internal static extern unsafe ulong strlen(sbyte* str);
 
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -189,7 +189,7 @@ internal class Module1
     [DllImport("msvcrt")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void* @new(ulong p0);
+    internal static extern unsafe void* @new(ulong size);
 
     /// <summary>
     /// Overlapping source and destination give undefined results, so use memmove for any shift
@@ -199,7 +199,7 @@ internal class Module1
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void* memcpy(void* p0, void* p1, ulong p2);
+    internal static extern unsafe void* memcpy(void* destination, void* source, ulong count);
 
     /// <summary>
     /// Copies as if through a temporary buffer. Shifting a buffer by one element in place is
@@ -208,7 +208,7 @@ internal class Module1
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void* memmove(void* p0, void* p1, ulong p2);
+    internal static extern unsafe void* memmove(void* destination, void* source, ulong count);
 
     [DllImport("msvcrt")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -252,7 +252,7 @@ internal class Module1
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe ulong wcslen(char* p0);
+    internal static extern unsafe ulong wcslen(char* str);
 
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -287,7 +287,7 @@ internal class Module1
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void* _calloc_dbg(ulong p0, ulong p1, int p2, sbyte* p3, int p4);
+    internal static extern unsafe void* _calloc_dbg(ulong count, ulong size, int blockType, sbyte* fileName, int line);
 
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -752,7 +752,7 @@ internal class Module1
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void _wassert(char* p0, char* p1, uint p2);
+    internal static extern unsafe void _wassert(char* message, char* file, uint line);
 
     /// <summary>
     /// The second argument is the list where the produced name is cached. The returned string stays
@@ -761,7 +761,7 @@ internal class Module1
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe sbyte* __std_type_info_name(__std_type_info_data* p0, __type_info_node* p1);
+    internal static extern unsafe sbyte* __std_type_info_name(__std_type_info_data* data, __type_info_node* list);
 
     /// <summary>
     /// Scans 2-byte elements from the first pointer up to, but not including, the second, looking
@@ -771,7 +771,7 @@ internal class Module1
     [DllImport("msvcrt")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void* __std_find_trivial_2(void* p0, void* p1, ushort p2);
+    internal static extern unsafe void* __std_find_trivial_2(void* first, void* last, ushort value);
 
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -838,7 +838,7 @@ internal class Module1
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern void Sleep(uint p0);
+    internal static extern void Sleep(uint milliseconds);
 
     /// <summary>
     /// Ends the process without running exit handlers.
@@ -864,7 +864,7 @@ internal class Module1
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void _free_dbg(void* p0, int p1);
+    internal static extern unsafe void _free_dbg(void* block, int blockType);
 
     /// <summary>
     /// Unlike _calloc_dbg, the returned memory is not zeroed. Callers that need cleared memory must
@@ -873,5 +873,5 @@ internal class Module1
     [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void* _malloc_dbg(ulong p0, int p1, sbyte* p2, int p3);
+    internal static extern unsafe void* _malloc_dbg(ulong size, int blockType, sbyte* fileName, int line);
 }

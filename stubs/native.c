@@ -27,10 +27,10 @@ void *new(size_t size)
     return malloc(size);
 }
 
-void delete(void *p, size_t size)
+void delete(void *block, size_t size)
 {
     (void)size;
-    free(p);
+    free(block);
 }
 
 /* The block type, file and line are for debug-heap reports, which this stand-in does not keep. */
@@ -46,10 +46,10 @@ void *_calloc_dbg(size_t count, size_t size, int block_type, const char *file, i
     return calloc(count, size);
 }
 
-void _free_dbg(void *p, int block_type)
+void _free_dbg(void *block, int block_type)
 {
     (void)block_type;
-    free(p);
+    free(block);
 }
 
 const uint16_t *__std_find_trivial_2(const uint16_t *first, const uint16_t *last, uint16_t value)
@@ -84,9 +84,9 @@ void __std_exception_destroy(struct exception_data *data)
     data->owns_what = 0;
 }
 
-void Sleep(uint32_t ms)
+void Sleep(uint32_t milliseconds)
 {
-    struct timespec t = { ms / 1000, (long)(ms % 1000) * 1000000 };
+    struct timespec t = { milliseconds / 1000, (long)(milliseconds % 1000) * 1000000 };
     nanosleep(&t, NULL);
 }
 
